@@ -1,0 +1,28 @@
+using Zalvotia.Ics.EasyFlow.Enums;
+using System;
+
+namespace Zalvotia.Ics.EasyFlow.Records.Dtos;
+[Serializable]
+public class CreateFlowRecordDto
+{
+    public string Name { get; set; }
+
+    /// <summary>
+    /// User employeeId
+    /// </summary>
+    public Guid EmployeeId { get; set; }
+
+    public string EmployeeName { get; set; }
+
+    public Guid DepartmentId { get; set; }
+
+    public string DepartmentName { get; set; }
+
+    public FlowRecordBillType BillType { get; set; }
+
+    public Guid BillId { get; set; }
+
+    public string BillName { get; set; }
+
+    public FlowRecordCheckState State { get; set; }
+}
