@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.EasyFlow.Enums;
+
+public enum FlowRecordBillType
+{
+    Purchase,
+    Payment
+}

@@ -1,0 +1,8 @@
+namespace Zalvotia.Ics.EasyFlow.Enums;
+
+public enum FlowRecordCheckState
+{
+    Checking,
+    Passed,
+    Rejected
+}

@@ -1,0 +1,8 @@
+// Stand-in for the ABP framework (Volo.Abp), which is not served here.
+using Volo.Abp.Modularity;
+
+namespace Volo.Abp.Application;
+
+public class AbpDddApplicationContractsModule : AbpModule
+{
+}
